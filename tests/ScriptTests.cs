@@ -3,7 +3,7 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-public class JobTests
+public class ScriptTests
 {
     private static GameObject With<T>() where T : Component, new()
     {
